@@ -16,6 +16,14 @@ namespace OPC_DENEME
 {
     public partial class mainForm : Form
     {
+        /// <summary>
+        /// Window messages that let a left-drag anywhere on the borderless form move it.
+        /// </summary>
+        public const int WM_NCLBUTTONDOWN = 0xA1;
+        [DllImport("user32.dll")]
+        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+        [DllImport("user32.dll")]
+        public static extern bool ReleaseCapture();
 
         /// <summary>
         /// SPDataParse proje numarasına göre gelen datayı parse edip test sonuçlarını ilgili yerlere yazıyoruz

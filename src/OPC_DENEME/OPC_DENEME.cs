@@ -22,6 +22,14 @@ namespace OPC_DENEME
     }
 
     /// <summary>
+    /// PLC states last read from the calibration rig.
+    /// </summary>
+    class PlcDataModel
+    {
+        public bool ServoEnableButtonStatus { get; set; }
+    }
+
+    /// <summary>
     /// Process-wide store of the latest station readings and link state; static, so every form sees
     /// one shared copy and the last write wins.
     /// </summary>

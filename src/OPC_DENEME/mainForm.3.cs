@@ -409,6 +409,39 @@ namespace OPC_DENEME
 
         }
 
+        /// <summary>
+        /// Grid row of the next test step.
+        /// </summary>
+        int testStepRow = 0;
+
+        /// <summary>
+        /// Reads the servo enable state each tick and, while a test is started, writes the next
+        /// scenario row: STEP names the Control variable, VALUE is the data and TYPE its type.
+        /// After the last row the test ends as btnStartTest ends it.
+        /// </summary>
+        private void timerTest_Tick(object sender, EventArgs e)
+        {
+            plcDataModel.ServoEnableButtonStatus = Convert.ToBoolean(PLCDataRead("bool", "ns=4;s=|var|XP325.Application.Control.ServoEnableButton"));
+
+            if (autoTestModel.IsTestStarted == false)
+            {
+                testStepRow = 0;
+            }
+            else if (testStepRow < dgTestScenario.RowCount)
+            {
+                DataGridViewRow row = dgTestScenario.Rows[testStepRow];
+                testStepRow++;
+                autoTestModel.TestStepId = Convert.ToInt32(row.Cells[0].Value);
+                autoTestModel.TestStep = Convert.ToString(row.Cells[1].Value);
+                autoTestModel.TestStepValue = Convert.ToString(row.Cells[2].Value);
+                PLCDataWrite(Convert.ToString(row.Cells[3].Value), autoTestModel.TestStepValue, "ns=4;s=|var|XP325.Application.Control." + autoTestModel.TestStep);
+            }
+            else
+            {
+                btnStartTest_Click(null, null);
+            }
+        }
+
         private void btnServoEnable_Click(object sender, EventArgs e)
         {
             // Enable toggles based on plcDataModel.ServoEnableButtonStatus as last read, so a
