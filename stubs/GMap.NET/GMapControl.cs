@@ -49,7 +49,7 @@ namespace GMap.NET.WindowsForms
         /// <summary>
         /// Pixels per degree used to place markers around the centre.
         /// </summary>
-        private const double Scale = 2000;
+        private const double PixelsPerDegree = 2000;
 
         public GMapControl()
         {
@@ -67,8 +67,8 @@ namespace GMap.NET.WindowsForms
             {
                 foreach (GMapMarker marker in overlay.Markers)
                 {
-                    float x = (float)(Width / 2 + (marker.Position.Lng - Position.Lng) * Scale);
-                    float y = (float)(Height / 2 - (marker.Position.Lat - Position.Lat) * Scale);
+                    float x = (float)(Width / 2 + (marker.Position.Lng - Position.Lng) * PixelsPerDegree);
+                    float y = (float)(Height / 2 - (marker.Position.Lat - Position.Lat) * PixelsPerDegree);
                     e.Graphics.FillEllipse(Brushes.Red, x - 6, y - 6, 12, 12);
                     string text = string.Format(CultureInfo.InvariantCulture, "{0:F5}, {1:F5}", marker.Position.Lat, marker.Position.Lng);
                     e.Graphics.DrawString(text, Font, Brushes.Black, x + 8, y - 6);
