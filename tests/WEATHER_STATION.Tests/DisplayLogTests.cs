@@ -22,8 +22,8 @@ namespace WEATHER_STATION.Tests
             Click("btnNewLogData_Click");
             Click("btnCollectLogData_Click");
             Click("btnCollectLogData_Click");
-            // The CSV is closed first; Mono's GDI+ then fails on the code's backslash graph path.
-            Assert.ThrowsAny<Exception>(() => Click("btnSaveExcel_Click"));
+            Click("btnSaveExcel_Click");
+            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "graphs", "NR-CLB_" + Text("txtTestNo") + ".bmp")));
 
             string file = Directory.GetFiles(Application.StartupPath, "NR-MNL-T_" + Text("txtTestNo") + ".csv", SearchOption.AllDirectories).Single();
             string[] lines = File.ReadAllLines(file);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using OPC_DENEME;
@@ -17,13 +18,22 @@ namespace WEATHER_STATION.Tests
     /// <summary>
     /// One STA thread with a message loop that every test's forms live on. The program keeps its
     /// folders beside the exe (Application.StartupPath); under the test host that is the host's
-    /// folder, so the setup puts them there as the build does beside the program, and removes
-    /// what it made when the tests end.
+    /// folder, so the setup puts them there as the build does beside the program, with the link
+    /// that leads GDI+'s literal "<folder>\graphs" to graphs/, and removes what it made when the
+    /// tests end.
     /// </summary>
     public sealed class UiFixture : IDisposable
     {
         private readonly List<string> madeFolders = new List<string>();
+        private readonly string graphsLink = Application.StartupPath + "\\graphs";
+        private bool madeLink;
         private Control marshal;
+
+        [DllImport("libc")]
+        private static extern int symlink(string target, string link);
+
+        [DllImport("libc")]
+        private static extern int unlink(string path);
 
         public UiFixture()
         {
@@ -40,6 +50,7 @@ namespace WEATHER_STATION.Tests
             {
                 File.Copy(file, Path.Combine(Application.StartupPath, "TestScenario", Path.GetFileName(file)), true);
             }
+            madeLink = symlink(Path.Combine(Application.StartupPath, "graphs"), graphsLink) == 0;
 
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
@@ -79,6 +90,10 @@ namespace WEATHER_STATION.Tests
         public void Dispose()
         {
             Ui(() => Application.ExitThread());
+            if (madeLink)
+            {
+                unlink(graphsLink);
+            }
             foreach (string folder in madeFolders)
             {
                 Directory.Delete(folder, true);
