@@ -102,12 +102,12 @@ namespace OPC_DENEME
 
                         // Each deviation parses the "N2" text written just above, not the float
                         // itself. It uses the current culture, so 1234.5 is written as "1,234.50"
-                        // and parsed back the same way. A non-numeric target box throws
-                        // FormatException, and the rest of this delegate is skipped.
-                        txtWindDirectionDeviation.Text = Convert.ToString(double.Parse(txtTargetWindDirection.Text) - double.Parse(txtWindDirectionSensorMonitor.Text));
+                        // and parsed back the same way. A target box that holds no number leaves
+                        // its deviation empty.
+                        txtWindDirectionDeviation.Text = Deviation(txtTargetWindDirection, txtWindDirectionSensorMonitor);
 
-                        txtWindSpeedDeviation.Text = Convert.ToString(double.Parse(txtTargetWindSpeed.Text) - double.Parse(txtWindSpeedSensorMonitor.Text));
-                        txtTemperatureDeviation.Text = Convert.ToString(double.Parse(txtTargetTemperature.Text) - double.Parse(txtTemperatureSensorMonitor.Text));
+                        txtWindSpeedDeviation.Text = Deviation(txtTargetWindSpeed, txtWindSpeedSensorMonitor);
+                        txtTemperatureDeviation.Text = Deviation(txtTargetTemperature, txtTemperatureSensorMonitor);
                         // The compass needle follows wind direction, not Heading.
                         pictureBox_deg.Image = Compass.DrawCompass(SPDataModel.WindDirection, pitch, 80, tilt, 80, pictureBox_deg.Size);
 
@@ -152,8 +152,9 @@ namespace OPC_DENEME
                 #region        "U" ile başlayan eski nesil cihaz datasi
 
 
-                else if ((data[0] == 'U' && data[1] == '\x18' && selectedProject == 2) || data[0] == 'U' && data[1] == '\x18' && selectedProject == 3)
+                else if (data[0] == 'U' && data[1] == '\x18' && selectedProject == 2)
                 {
+                    dataCounter++;
                     // Old-format values are big-endian unsigned 16-bit with 4 fractional bits. For
                     // example, 0x01,0x90 gives 400/16 = 25.0.
                     SPDataModel.WindSpeed = ((data[5] << 8) | data[6]) / 16.0;
@@ -229,6 +230,7 @@ namespace OPC_DENEME
                         }
                         else
                         {
+                            txtWindSpeedSensorMonitor.ResetForeColor();
                             txtWindSpeedSensorMonitor.Text = SPDataModel.WindSpeed.ToString("N2");
                         }
 
@@ -266,6 +268,7 @@ namespace OPC_DENEME
                         }
                         else
                         {
+                            txtHumiditySensorMonitor.ResetForeColor();
                             txtHumiditySensorMonitor.Text = SPDataModel.Humudity.ToString("N2");
                         }
 
@@ -300,6 +303,7 @@ namespace OPC_DENEME
                 #region        "U" ile başlayan eski nesil cihaz datası MERLİN PROJESİ
                 else if (data[0] == 'U' && data[1] == '\x18' && selectedProject == 3)
                 {
+                    dataCounter++;
                     // These fields are little-endian signed 32-bit values. Temperature and
                     // pressure are scaled by 100 and wind by 10. For example, bytes 0xF6,0x09,0,0
                     // give 2550/100 = 25.50.
@@ -321,6 +325,7 @@ namespace OPC_DENEME
                         }
                         else
                         {
+                            txtWindSpeedSensorMonitor.ResetForeColor();
                             txtWindSpeedSensorMonitor.Text = SPDataModel.WindSpeed.ToString("N2");
                         }
 
@@ -358,6 +363,7 @@ namespace OPC_DENEME
                         }
                         else
                         {
+                            txtHumiditySensorMonitor.ResetForeColor();
                             txtHumiditySensorMonitor.Text = SPDataModel.Humudity.ToString("N2");
                         }
 
@@ -432,10 +438,11 @@ namespace OPC_DENEME
             {
                 try
                 {
-                    // The return value of Read is ignored, so the text payload is taken to end at
-                    // the first NUL byte of this freshly zeroed buffer.
+                    // The text payload is taken to end at the first NUL byte of this freshly
+                    // zeroed buffer. A read of no bytes means the station closed the link.
                     Byte[] dataEthernetArray = new Byte[65535];
-                    serverStream.Read(dataEthernetArray, 0, dataEthernetArray.Length);
+                    if (serverStream.Read(dataEthernetArray, 0, dataEthernetArray.Length) == 0)
+                        break;
                     string[] b = System.Text.Encoding.ASCII.GetString(dataEthernetArray).Split((char)0x00); // byte dizisini ASCII kodlamasına göre stringe çevirir ve null karakterlerden böler 
                     // The payload is comma-separated hex byte tokens.
                     string[] data = b[0].Split(',');
@@ -514,10 +521,16 @@ namespace OPC_DENEME
                     Array.Clear(data, 0, data.Length); // data string dizisini siliyoruz
                     Array.Clear(dataEthernetArray, 0, dataEthernetArray.Length);
                 }
+                // A failed or closed stream fails every later read too, so the loop ends.
+                catch (System.IO.IOException) { break; }
+                catch (ObjectDisposedException) { break; }
                 catch (Exception e) { }
             }
-
-
+            Invoke(new MethodInvoker(delegate ()
+            {
+                lblWeatStationConnectionStatus.Text = "ERROR";
+                lblWeatStationConnectionStatus.ForeColor = Color.Red;
+            }));
         }
 
 

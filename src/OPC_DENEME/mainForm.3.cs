@@ -44,16 +44,20 @@ namespace OPC_DENEME
                 {
                     clientSocket = new TcpClient();
 
-                    // IPAddress.Parse throws FormatException on a malformed address, and
-                    // Convert.ToInt32 throws on a non-numeric port; neither is caught here.
-                    IPAddress ipAdd = System.Net.IPAddress.Parse(txtEthernetIP.Text);
-                    // Wait(5000) blocks the UI thread for up to five seconds. A timeout does not
-                    // throw, so Connected is checked below instead. A refused connection can
-                    // surface as an AggregateException from Wait.
-                    clientSocket.ConnectAsync(ipAdd, Convert.ToInt32(txtPort.Text)).Wait(5000);
+                    // A malformed address, a non-numeric port or a refused connection throws and
+                    // leaves the socket unconnected, which the check below reports.
+                    try
+                    {
+                        IPAddress ipAdd = System.Net.IPAddress.Parse(txtEthernetIP.Text);
+                        // Wait(5000) blocks the UI thread for up to five seconds. A timeout does
+                        // not throw, so Connected is checked below instead.
+                        clientSocket.ConnectAsync(ipAdd, Convert.ToInt32(txtPort.Text)).Wait(5000);
+                    }
+                    catch (Exception) { }
 
                     if (clientSocket.Connected == false)
                     {
+                        clientSocket.Dispose();
                         MessageBox.Show("Ethernet connection error");
                     }
                     else
@@ -124,9 +128,13 @@ namespace OPC_DENEME
                     if (autoLogFlag)
                     {
                         writer.Close();
-                        // Unlike the serial path, this save is not wrapped in a try, so a missing
-                        // graphs folder throws here after the CSV has already been closed.
-                        zedGraphControl1.MasterPane.GetImage().Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-AUTO-T_" + txtTestNo.Text + ".bmp"));
+                        // As on the serial path, a missing graphs folder only loses the image.
+                        try
+                        {
+                            using (Image graph = zedGraphControl1.MasterPane.GetImage())
+                                graph.Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-AUTO-T_" + txtTestNo.Text + ".bmp"));
+                        }
+                        catch (Exception) { }
                     }
 
                 }
@@ -215,7 +223,8 @@ namespace OPC_DENEME
                         {
                             // Any error while saving the bitmap is swallowed, so a missing graphs
                             // folder only loses the image and never the CSV.
-                            zedGraphControl1.MasterPane.GetImage().Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-AUTO-T_" + txtTestNo.Text + ".bmp"));
+                            using (Image graph = zedGraphControl1.MasterPane.GetImage())
+                                graph.Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-AUTO-T_" + txtTestNo.Text + ".bmp"));
                         }
                         catch (Exception) { }
 
@@ -390,6 +399,18 @@ namespace OPC_DENEME
 
         private void btnConnectPLC_Click(object sender, EventArgs e)
         {
+
+            // A click while connected stops timerTest and disconnects.
+            if (opcClient.Connected)
+            {
+                timerTest.Stop();
+                opcClient.Disconnect();
+                btnConnectPLC.ForeColor = Color.Aqua;
+                btnConnectPLC.Text = "CONNECT";
+                lblPlcConnectionStatus.Text = "-";
+                lblPlcConnectionStatus.ResetForeColor();
+                return;
+            }
 
             // timerTest starts only once the connection succeeds. A failed connect shows no
             // message here.
@@ -643,34 +664,37 @@ namespace OPC_DENEME
         private void FillExcelDataToDataGrid()
         {
             string line = string.Empty;
-            int rowCounter = 0;
+            // New rows go after the rows already in the grid.
+            int rowCounter = dgTestScenario.RowCount;
             int counter = 0;
             // The selected text is used as a file name under TestScenario, so the FileInfo entries
             // must display as bare names, as ToString does here.
             if (cmbListTestFiles.Text != string.Empty && cmbListTestFiles.Items.Count != 0)
             {
-                System.IO.StreamReader sr = new System.IO.StreamReader(Application.StartupPath + "\\TestScenario\\" + cmbListTestFiles.Text);
-                while (line != null)
+                using (System.IO.StreamReader sr = new System.IO.StreamReader(Application.StartupPath + "\\TestScenario\\" + cmbListTestFiles.Text))
                 {
-                    line = sr.ReadLine();
-                    if (line != null)
+                    while (line != null)
                     {
-                        // Rows are appended without clearing the grid first, so loading again adds
-                        // duplicate rows. The reader is never disposed.
-                        dgTestScenario.Rows.Add();
+                        line = sr.ReadLine();
+                        if (line != null)
+                        {
+                            // Rows are appended without clearing the grid first, so loading again
+                            // adds duplicate rows.
+                            dgTestScenario.Rows.Add();
 
-                        string[] values = line.Split(new char[] { ';' });
+                            string[] values = line.Split(new char[] { ';' });
 
-                        // Every line needs at least four ';'-separated fields; a shorter line
-                        // throws IndexOutOfRangeException, which is not caught.
-                        dgTestScenario[0, rowCounter].Value = values[0];
-                        dgTestScenario[1, rowCounter].Value = values[1];
-                        dgTestScenario[2, rowCounter].Value = values[2];
-                        dgTestScenario[3, rowCounter].Value = values[3];
-                        rowCounter++;
+                            // Every line needs at least four ';'-separated fields; a shorter line
+                            // throws IndexOutOfRangeException, which is not caught.
+                            dgTestScenario[0, rowCounter].Value = values[0];
+                            dgTestScenario[1, rowCounter].Value = values[1];
+                            dgTestScenario[2, rowCounter].Value = values[2];
+                            dgTestScenario[3, rowCounter].Value = values[3];
+                            rowCounter++;
+                        }
+
+                        counter++;
                     }
-
-                    counter++;
                 }
 
             }
@@ -725,18 +749,19 @@ namespace OPC_DENEME
             btnNewLogData.ForeColor = Color.Aqua;
             btnSaveExcel.ForeColor = Color.MediumSpringGreen;
 
-            // This assumes btnNewLogData opened a writer. Writing a row after the close makes
+            // Before any NEW LOG there is no writer to close. Writing a row after the close makes
             // LOGPROCESS fail silently.
-            writer.Close();
+            writer?.Close();
 
-            zedGraphControl1.MasterPane.GetImage().Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-CLB_" + txtTestNo.Text + ".bmp"));
+            using (Image graph = zedGraphControl1.MasterPane.GetImage())
+                graph.Save(Path.Combine(Application.StartupPath + "\\graphs", "NR-CLB_" + txtTestNo.Text + ".bmp"));
 
         }
 
         private void btnNewLogData_Click(object sender, EventArgs e)
         {
-            // New files are created only in manual mode. Each click replaces writer without
-            // closing the previous one.
+            // New files are created only in manual mode. Each click closes the previous writer
+            // before replacing it.
             if (autoLogFlag == false) //manual logging == true
             {
                 Random random = new Random();
@@ -750,6 +775,7 @@ namespace OPC_DENEME
                 X_EKSENI = 0;
                 // Manual logs use the NR-MNL-T_ prefix, auto logs use NR-AUTO-T_, and manual graph
                 // images use NR-CLB_.
+                writer?.Close();
                 writer = new StreamWriter(Application.StartupPath + "\\logdata\\NR-MNL-T_" + txtTestNo.Text + ".csv");
                 string[] HEADER = new string[17] { "#", "DATE", "WIND DIRECTION", "WIND SPEED", "TEMPERATURE", "HUMUDITY", "PRESSURE", "MAGNETIC NORTH", "REAL NORTH", "ROLL", "PITCH", "LATITUDE", "NORTH SOUTH", "LONGITUDE", "WEST EAST", "HEIGHT", "DATE" };
                 writer.WriteLine(string.Join(";", HEADER));
@@ -823,10 +849,10 @@ namespace OPC_DENEME
 
         private void btnOpenGPS_Click(object sender, EventArgs e)
         {
-            if (mapOpenFlag == false)
+            // A map window closed by hand is disposed, so the next click opens a new one.
+            if (mapOpenFlag == false || gpsMap.IsDisposed)
             {
-                // A new gpsMap instance is created on every open. Closing the map window by hand
-                // leaves mapOpenFlag true, so the next click calls Close on a disposed form.
+                // A new gpsMap instance is created on every open.
                 gpsMap = new gpsMap();
                 gpsMap.Show();
                 mapOpenFlag = true;
@@ -938,8 +964,8 @@ namespace OPC_DENEME
         private void SendMessageEthernet(string message)
         {
             // This relies on serverStream coming from the same connection as clientSocket. It
-            // sends nothing if the socket is not connected.
-            if (clientSocket.Connected)
+            // sends nothing unless CONNECT opened the link and the socket is still connected.
+            if (tcpConnectionFlag && clientSocket.Connected)
             {
                 Byte[] sendBytes = System.Text.Encoding.ASCII.GetBytes(message);
                 serverStream.Write(sendBytes, 0, sendBytes.Length);

@@ -109,6 +109,7 @@ namespace OPC_DENEME
                 label58.Visible = label57.Visible = txtLongitudeSensorMonitor.Visible = true;
                 label53.Visible = label50.Visible = txtNorthSouthSensorMonitor.Visible = true;
                 label73.Visible = label72.Visible = txtWestEastSensorMonitor.Visible = true;
+                label49.Visible = label48.Visible = txtHeadinSensorMonitor.Visible = true;
                 tblAutoTestResult.Visible = false;
 
                 label85.Visible = label86.Visible = label87.Visible = label88.Visible = label90.Visible= true;

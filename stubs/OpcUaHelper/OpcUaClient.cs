@@ -20,6 +20,11 @@ namespace OpcUaHelper
             Connected = Uri.TryCreate(serverUrl, UriKind.Absolute, out Uri uri) && uri.Scheme == "opc.tcp";
         }
 
+        public void Disconnect()
+        {
+            Connected = false;
+        }
+
         public T ReadNode<T>(string tag)
         {
             lock (nodes)

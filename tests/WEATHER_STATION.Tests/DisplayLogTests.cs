@@ -18,6 +18,7 @@ namespace WEATHER_STATION.Tests
         [Fact]
         public void ManualLog_NewCollectTwiceSave_WritesHeaderAndTwoRowsOfReadings()
         {
+            Click("btnSaveExcel_Click");
             form.Call("SPDataParse", Frame(12.5f, 270f, 23.5f), 1);
             Click("btnNewLogData_Click");
             Click("btnCollectLogData_Click");
@@ -33,6 +34,16 @@ namespace WEATHER_STATION.Tests
             string[] row = lines[2].Split(';');
             Assert.Equal(new[] { "2", "270.00", "12.50", "23.50" }, new[] { row[0], row[2], row[3], row[4] });
             Assert.Equal("26 - 12 - 13 - 10 - 30", row[16]);
+        }
+
+        [Fact]
+        public void NewLogAgain_ClosesThePreviousFileWithItsRows()
+        {
+            Click("btnNewLogData_Click");
+            Click("btnCollectLogData_Click");
+            StreamWriter first = Get<StreamWriter>("writer");
+            Click("btnNewLogData_Click");
+            Assert.Null(first.BaseStream);
         }
 
         [Fact]
@@ -58,15 +69,17 @@ namespace WEATHER_STATION.Tests
         }
 
         [Fact]
-        public void Graph_EvenReadingAddsOnePointPerCurve_ClearEmpties_CompassDrawn()
+        public void Graph_EvenReadingAddsOnePointPerCurve_ClearEmpties_CompassDrawn_EvenWithAnEmptyTarget()
         {
             ui.Ui(() => Get<CheckBox>("chkShowGraph").Checked = true);
+            Set("txtTargetWindSpeed", "");
             PointPairList[] curves = { Get<PointPairList>("PointWindDirection"), Get<PointPairList>("PointWindSpeed"), Get<PointPairList>("PointTemperature") };
 
             form.Call("SPDataParse", Frame(12.5f, 270f, 23.5f), 1);
             Assert.All(curves, curve => Assert.Empty(curve));
             form.Call("SPDataParse", Frame(12.5f, 270f, 23.5f), 1);
             Assert.Equal(new[] { 270.0, 12.5, 23.5 }, curves.Select(curve => curve.Single().Y));
+            Assert.Equal("", Text("txtWindSpeedDeviation"));
 
             PictureBox compass = Get<PictureBox>("pictureBox_deg");
             Assert.Equal(ui.Ui(() => compass.Size), ui.Ui(() => compass.Image.Size));

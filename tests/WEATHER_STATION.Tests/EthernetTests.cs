@@ -51,8 +51,9 @@ namespace WEATHER_STATION.Tests
         private static string Tokens(byte[] frame) => string.Join(",", frame.Select(b => b.ToString("x2")));
 
         [Fact]
-        public void Connect_ShowsFrame_SendsRequest_SecondClickDisconnects()
+        public void Connect_ShowsFrame_SendsRequest_SecondClickDisconnects_RequestsOffTheLinkSendNothing()
         {
+            Click("btnGetDataEth_Click");
             using (NetworkStream stream = Connect())
             {
                 Send(stream, Tokens(Frame(12.5f, 270f, 23.5f)));
@@ -66,11 +67,12 @@ namespace WEATHER_STATION.Tests
 
                 Click("btnConnectCan_Click");
                 Assert.Equal("CONNECT", Text("btnConnectCan"));
+                Click("btnGetWS_Click");
             }
         }
 
         [Fact]
-        public void TokenMessageSetsOneValue_FrameWithNonHexTokenIsDropped()
+        public void TokenMessageSetsOneValue_FrameWithNonHexTokenIsDropped_ShortTokenMessageIsError()
         {
             using (NetworkStream stream = Connect())
             {
@@ -80,8 +82,11 @@ namespace WEATHER_STATION.Tests
                 string[] bad = Tokens(Frame(3f, 90f, 40f)).Split(',');
                 bad[3] = "zz";
                 Send(stream, string.Join(",", bad));
+                Send(stream, "WINDSPEED_00,WINDSPEED_00");
+                Assert.Equal("ERROR", Text("lblWeatStationConnectionStatus"));
                 Send(stream, "WINDSPEED_00,WINDSPEED_00,WINDSPEED_c8,WINDSPEED_41");
                 WaitFor(() => Get<TextBox>("txtWindSpeedSensorMonitor").Text == "25.00");
+                Assert.Equal("OK", Text("lblWeatStationConnectionStatus"));
                 Assert.Equal("23.50", Text("txtTemperatureSensorMonitor"));
                 Assert.Equal("270.00", Text("txtWindDirectionSensorMonitor"));
 
@@ -89,5 +94,18 @@ namespace WEATHER_STATION.Tests
             }
         }
 
+        [Fact]
+        public void StationClosingTheLink_EndsTheReadLoopWithError()
+        {
+            using (NetworkStream stream = Connect())
+            {
+                Send(stream, Tokens(Frame(12.5f, 270f, 23.5f)));
+                WaitFor(() => Get<Label>("lblWeatStationConnectionStatus").Text == "OK");
+            }
+            Assert.True(Get<Thread>("ethernetReadThread").Join(5000));
+            Assert.Equal("ERROR", Text("lblWeatStationConnectionStatus"));
+            Click("btnConnectCan_Click");
+            Assert.Equal("CONNECT", Text("btnConnectCan"));
+        }
     }
 }

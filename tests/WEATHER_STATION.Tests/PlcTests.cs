@@ -34,6 +34,11 @@ namespace WEATHER_STATION.Tests
             Assert.Equal("OK", Text("lblPlcConnectionStatus"));
             Assert.Equal("DISCONNECT", Text("btnConnectPLC"));
             Assert.True(ui.Ui(() => Get<Timer>("timerTest").Enabled));
+
+            Click("btnConnectPLC_Click");
+            Assert.False(Plc.Connected);
+            Assert.Equal("CONNECT", Text("btnConnectPLC"));
+            Assert.False(ui.Ui(() => Get<Timer>("timerTest").Enabled));
         }
 
         [Fact]
@@ -78,6 +83,19 @@ namespace WEATHER_STATION.Tests
             Assert.False(Plc.ReadNode<bool>(Node + "FanRpmInc"));
             Key("Form1_KeyDown", Keys.S);
             Assert.True(Plc.ReadNode<bool>(Node + "FanRpmDec"));
+        }
+
+        [Fact]
+        public void Scenario_LoadingAgainAppendsTheFileAfterTheRowsThere()
+        {
+            Click("btnSetTestSettings_Click");
+            Click("btnSetTestSettings_Click");
+            DataGridView grid = Get<DataGridView>("dgTestScenario");
+            Assert.Equal(10, ui.Ui(() => grid.RowCount));
+            for (int row = 0; row < 10; row++)
+            {
+                Assert.Equal((row % 5 + 1).ToString(), ui.Ui(() => grid[0, row].Value));
+            }
         }
 
         [Fact]

@@ -70,6 +70,27 @@ namespace WEATHER_STATION.Tests
         }
 
         [Fact]
+        public void Rs422Project463Frame_DecodesLittleEndian32BitValues()
+        {
+            var frame = new byte[26];
+            frame[0] = 0x55;
+            frame[1] = 0x18;
+            int[] values = { 125, 2700, -550, 99000, 5000 };
+            for (int i = 0; i < values.Length; i++)
+            {
+                BitConverter.GetBytes(values[i]).CopyTo(frame, 4 + 4 * i);
+            }
+
+            form.Call("SPDataParse", frame, 3);
+
+            Assert.Equal("12.50", Text("txtWindSpeedSensorMonitor"));
+            Assert.Equal("270.00", Text("txtWindDirectionSensorMonitor"));
+            Assert.Equal("-5.50", Text("txtTemperatureSensorMonitor"));
+            Assert.Equal("990.00", Text("txtPressureSensorMonitor"));
+            Assert.Equal("50.00", Text("txtHumiditySensorMonitor"));
+        }
+
+        [Fact]
         public void CanBus_NineCountedMessagesRefreshOnce_EightDoNot_NegativeTemperature()
         {
             void Send(byte id, params float[] values)
