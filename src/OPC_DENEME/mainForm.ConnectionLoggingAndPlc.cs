@@ -253,7 +253,7 @@ namespace OPC_DENEME
         /// While W or S is held, KeyDown repeats and writes true again each time; KeyUp writes
         /// false. The PLC sees the Inc/Dec bit high for as long as the key is down.
         /// </summary>
-        private void Form1_KeyDown(object sender, KeyEventArgs e)
+        private void mainForm_KeyDown(object sender, KeyEventArgs e)
         {
             // opcClient must not be null here, because Connected is read before any other check.
             if (opcClient.Connected)
@@ -292,7 +292,7 @@ namespace OPC_DENEME
 
         }
 
-        private void Form1_KeyUp(object sender, KeyEventArgs e)
+        private void mainForm_KeyUp(object sender, KeyEventArgs e)
         {
             if (opcClient.Connected)
             {
@@ -782,7 +782,7 @@ namespace OPC_DENEME
             }
         }
 
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void mainForm_MouseDown(object sender, MouseEventArgs e)
         {
 
             if (e.Button == MouseButtons.Left)
@@ -820,7 +820,7 @@ namespace OPC_DENEME
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkShowGraph_CheckedChanged(object sender, EventArgs e)
         {
             if (chkShowGraph.Checked == true)
             {

@@ -580,11 +580,11 @@ namespace OPC_DENEME
         }
 
         /// <summary>
-        /// FORM1_LOAD
+        /// MAINFORM_LOAD
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void Form1_Load(object sender, EventArgs e)
+        private void mainForm_Load(object sender, EventArgs e)
         {
             Init();
         }

@@ -73,15 +73,15 @@ namespace WEATHER_STATION.Tests
             Connect();
             void Key(string handler, Keys key) => ui.Ui(() => form.Call(handler, form, new KeyEventArgs(key)));
 
-            Key("Form1_KeyDown", Keys.W);
+            Key("mainForm_KeyDown", Keys.W);
             Assert.False(Plc.ReadNode<bool>(Node + "FanRpmInc"));
 
             ui.Ui(() => Get<CheckBox>("chckManualControlEnabled").Checked = true);
-            Key("Form1_KeyDown", Keys.W);
+            Key("mainForm_KeyDown", Keys.W);
             Assert.True(Plc.ReadNode<bool>(Node + "FanRpmInc"));
-            Key("Form1_KeyUp", Keys.W);
+            Key("mainForm_KeyUp", Keys.W);
             Assert.False(Plc.ReadNode<bool>(Node + "FanRpmInc"));
-            Key("Form1_KeyDown", Keys.S);
+            Key("mainForm_KeyDown", Keys.S);
             Assert.True(Plc.ReadNode<bool>(Node + "FanRpmDec"));
         }
 
