@@ -174,17 +174,17 @@ namespace OPC_DENEME
 
 
                     // A clear top bit means North for latitude and East for longitude.
-                    bool isNorthOrSouth = ((data[17] & 0x80) == 0);
-                    bool isWestOrEast = ((data[20] & 0x80) == 0);
+                    bool isNorth = ((data[17] & 0x80) == 0);
+                    bool isEast = ((data[20] & 0x80) == 0);
 
 
-                    SPDataModel.LatitudeDirection = isNorthOrSouth ? ("N") : "S";
-                    SPDataModel.LongitudeDirection = isWestOrEast ? ("E") : "W";
+                    SPDataModel.LatitudeDirection = isNorth ? ("N") : "S";
+                    SPDataModel.LongitudeDirection = isEast ? ("E") : "W";
 
                     Invoke(new MethodInvoker(delegate ()
                     {
-                        txtNorthSouthSensorMonitor.Text = isNorthOrSouth ? "North" : "South";
-                        txtWestEastSensorMonitor.Text = isWestOrEast ? "East" : "West";
+                        txtNorthSouthSensorMonitor.Text = isNorth ? "North" : "South";
+                        txtWestEastSensorMonitor.Text = isEast ? "East" : "West";
 
                         lblWeatStationConnectionStatus.Text = "OK";
                         lblWeatStationConnectionStatus.ForeColor = Color.MediumSpringGreen;
@@ -467,8 +467,8 @@ namespace OPC_DENEME
 
                                 // Every token must be valid hex. A single bad token throws, and
                                 // the whole frame is dropped.
-                                byte[] array_typecast = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
-                                EthernetDataParse(array_typecast, "");
+                                byte[] bytes = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
+                                EthernetDataParse(bytes, "");
                             }
                             catch (Exception ex) { }
                         }
@@ -482,8 +482,8 @@ namespace OPC_DENEME
                             {
                                 try
                                 {
-                                    byte[] array_typecast = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
-                                    EthernetDataParse(array_typecast, "");
+                                    byte[] bytes = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
+                                    EthernetDataParse(bytes, "");
                                 }
                                 catch (Exception ex) { }
                             }
@@ -493,24 +493,24 @@ namespace OPC_DENEME
                             try
                             {
                                 // 5929_0A 5960_0B 5970_D7 590D_05 5912_F0 5919_1D 5914_CE... gibi datayı alıyoruz
-                                byte[] array_typecast = new byte[data.Length];
+                                byte[] bytes = new byte[data.Length];
                                 // Short messages use "prefix_byte" tokens. The prefix of the first
-                                // token is passed on as the source identifier, and only the part
+                                // token is passed on as the value's type, and only the part
                                 // after '_' becomes the byte.
-                                string selectedIP = data[0].Split('_')[0];
+                                string type = data[0].Split('_')[0];
                                 for (int i = 0; i < data.Length; i++)
                                 {
                                     if (data[i].Contains('_'))
                                     {
                                         // _'den sonraki byteı alıyoruz
-                                        array_typecast[i] = Convert.ToByte(data[i].Split('_')[1], 16); // _ den sonra gelen rasgele veriyi tutar
+                                        bytes[i] = Convert.ToByte(data[i].Split('_')[1], 16); // _ den sonra gelen rasgele veriyi tutar
                                     }
                                     else
                                     {
-                                        array_typecast[i] = Convert.ToByte(data[i], 16);
+                                        bytes[i] = Convert.ToByte(data[i], 16);
                                     }
                                 }
-                                EthernetDataParse(array_typecast, selectedIP);
+                                EthernetDataParse(bytes, type);
                             }
                             catch (Exception ex) { }
                         }
