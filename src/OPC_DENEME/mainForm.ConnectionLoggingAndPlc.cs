@@ -495,27 +495,19 @@ namespace OPC_DENEME
         {
             if (dataType == "string")
             {
-                string getDataString = opcClient.ReadNode<string>(address);
-                string getDataConvertedString = Convert.ToString(getDataString);
-                return getDataConvertedString;
+                return opcClient.ReadNode<string>(address);
             }
             else if (dataType == "bool")
             {
-                bool getDataBool = opcClient.ReadNode<bool>(address);
-                string getDataConvertedString = Convert.ToString(getDataBool);
-                return getDataConvertedString;
+                return Convert.ToString(opcClient.ReadNode<bool>(address));
             }
             else if (dataType == "int")
             {
-                int getDataInt = opcClient.ReadNode<int>(address);
-                string getDataConvertedString = Convert.ToString(getDataInt);
-                return getDataConvertedString;
+                return Convert.ToString(opcClient.ReadNode<int>(address));
             }
             else if (dataType == "double")
             {
-                double getDataDouble = opcClient.ReadNode<double>(address);
-                string getDataConvertedString = Convert.ToString(getDataDouble);
-                return getDataConvertedString;
+                return Convert.ToString(opcClient.ReadNode<double>(address));
             }
             return string.Empty;
         }

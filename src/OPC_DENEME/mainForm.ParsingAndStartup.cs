@@ -95,7 +95,7 @@ namespace OPC_DENEME
                         txtLongitudeSensorMonitor.Text = SPDataModel.Longtitude.ToString("N2");
                         txtWestEastSensorMonitor.Text = Convert.ToString((char)SPDataModel.WestEast);
                         txtHeightSensorMonitor.Text = SPDataModel.Height.ToString("N2");
-                        txtDateSensorMonitor.Text = Convert.ToString(SPDataModel.Year.ToString() + " - " + SPDataModel.Month.ToString() + " - " + SPDataModel.Day.ToString() + " - " + SPDataModel.Hour.ToString() + " - " + SPDataModel.Minute.ToString());
+                        txtDateSensorMonitor.Text = SPDataModel.Year.ToString() + " - " + SPDataModel.Month.ToString() + " - " + SPDataModel.Day.ToString() + " - " + SPDataModel.Hour.ToString() + " - " + SPDataModel.Minute.ToString();
 
 
                         txtTargetDate.Text = DateTime.Now.ToString("u");
@@ -119,14 +119,14 @@ namespace OPC_DENEME
                         {
                             if (showGraphFlag)
                             {
-                                PointWindDirection.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindDirection));
-                                PointWindSpeed.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindSpeed));
-                                PointTemperature.Add(X_EKSENI, Convert.ToDouble(SPDataModel.Temperature));
+                                PointWindDirection.Add(X_EKSENI, SPDataModel.WindDirection);
+                                PointWindSpeed.Add(X_EKSENI, SPDataModel.WindSpeed);
+                                PointTemperature.Add(X_EKSENI, SPDataModel.Temperature);
                                 #region X_EXSENİ Tek artıyoruz
                                 X_EKSENI++;
                                 // The x-axis maximum grows by one with each point, so the newest
                                 // point stays in view.
-                                myPane.XAxis.Scale.Max = (double)myPane.XAxis.Scale.Max + 1;
+                                myPane.XAxis.Scale.Max = myPane.XAxis.Scale.Max + 1;
                                 zedGraphControl1.AxisChange();
                                 zedGraphControl1.Refresh();
                                 #endregion
@@ -205,9 +205,9 @@ namespace OPC_DENEME
                         txtLatitudeSensorMonitor.Text = SPDataModel.Latitude.ToString("N2");
                         txtLongitudeSensorMonitor.Text = SPDataModel.Longtitude.ToString("N2");
                         txtHeightSensorMonitor.Text = SPDataModel.Height.ToString("N2");
-                        txtDateSensorMonitor.Text = Convert.ToString(SPDataModel.Year.ToString() + " - " + SPDataModel.Month.ToString() + " - " + SPDataModel.Day.ToString() + " - " + SPDataModel.Hour.ToString() + " - " + SPDataModel.Minute.ToString());
+                        txtDateSensorMonitor.Text = SPDataModel.Year.ToString() + " - " + SPDataModel.Month.ToString() + " - " + SPDataModel.Day.ToString() + " - " + SPDataModel.Hour.ToString() + " - " + SPDataModel.Minute.ToString();
 
-                        lblDeviceType.Text = Convert.ToString(Convert.ToInt32(data[2]));
+                        lblDeviceType.Text = data[2].ToString();
                         // Each status bit set to 1 shows OK and 0 shows NOK. data[3] holds
                         // external temperature bits and data[4] holds the sensor bits 0-6.
                         if (((data[3] >> 0) & 0x1) == 0x1) { lblBitExtTemp.Text = "OK"; } else { lblBitExtTemp.Text = "NOK"; }
@@ -280,12 +280,12 @@ namespace OPC_DENEME
                         {
                             if (showGraphFlag)
                             {
-                                PointWindDirection.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindDirection));
-                                PointWindSpeed.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindSpeed));
-                                PointTemperature.Add(X_EKSENI, Convert.ToDouble(SPDataModel.Temperature));
+                                PointWindDirection.Add(X_EKSENI, SPDataModel.WindDirection);
+                                PointWindSpeed.Add(X_EKSENI, SPDataModel.WindSpeed);
+                                PointTemperature.Add(X_EKSENI, SPDataModel.Temperature);
                                 #region X_EXSENİ Tek artıyoruz
                                 X_EKSENI++;
-                                myPane.XAxis.Scale.Max = (double)myPane.XAxis.Scale.Max + 1;
+                                myPane.XAxis.Scale.Max = myPane.XAxis.Scale.Max + 1;
                                 zedGraphControl1.AxisChange();
                                 zedGraphControl1.Refresh();
                                 #endregion
@@ -307,9 +307,7 @@ namespace OPC_DENEME
                     // These fields are little-endian signed 32-bit values. Temperature and
                     // pressure are scaled by 100 and wind by 10. For example, bytes 0xF6,0x09,0,0
                     // give 2550/100 = 25.50.
-                    int t_temp = (((data[15] << 24) | (data[14] << 16) | (data[13] << 8) | (data[12]))); // byte dizisindeki ilk ve son 4 baytı 32 bitlik tam sayı şeklinde alıyoruz
-
-                    SPDataModel.Temperature = t_temp / 100.0; //0.01 hassasiyetini gerçekleştiriyoruz
+                    SPDataModel.Temperature = (((data[15] << 24) | (data[14] << 16) | (data[13] << 8) | (data[12]))) / 100.0; //0.01 hassasiyetini gerçekleştiriyoruz
                     SPDataModel.WindSpeed = ((((data[7] << 24) | (data[6] << 16) | (data[5] << 8) | (data[4])))) / 10.0;
                     SPDataModel.WindDirection = ((((data[11] << 24) | (data[10] << 16) | (data[9] << 8) | (data[8])))) / 10.0;
                     SPDataModel.Pressure = (((data[19] << 24) | (data[18] << 16) | (data[17] << 8) | (data[16]))) / 100.0;
@@ -370,7 +368,7 @@ namespace OPC_DENEME
                         lblWeatStationConnectionStatus.Text = "OK";
                         lblWeatStationConnectionStatus.ForeColor = Color.MediumSpringGreen;
 
-                        lblDeviceType.Text = Convert.ToString(Convert.ToInt32(data[2]));
+                        lblDeviceType.Text = data[2].ToString();
                         if (((data[3] >> 0) & 0x1) == 0x1) { lblBitExtTemp.Text = "OK"; } else { lblBitExtTemp.Text = "NOK"; }
                         if (((data[3] >> 1) & 0x1) == 0x1) { lblBitExtTempPresence.Text = "OK"; } else { lblBitExtTempPresence.Text = "NOK"; }
                         if (((data[4] >> 0) & 0x1) == 0x1) { lblBitWindSpeed.Text = "OK"; } else { lblBitWindSpeed.Text = "NOK"; }
@@ -390,12 +388,12 @@ namespace OPC_DENEME
                         {
                             if (showGraphFlag)
                             {
-                                PointWindDirection.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindDirection));
-                                PointWindSpeed.Add(X_EKSENI, Convert.ToDouble(SPDataModel.WindSpeed));
-                                PointTemperature.Add(X_EKSENI, Convert.ToDouble(SPDataModel.Temperature));
+                                PointWindDirection.Add(X_EKSENI, SPDataModel.WindDirection);
+                                PointWindSpeed.Add(X_EKSENI, SPDataModel.WindSpeed);
+                                PointTemperature.Add(X_EKSENI, SPDataModel.Temperature);
                                 #region X_EXSENİ Tek artıyoruz
                                 X_EKSENI++;
-                                myPane.XAxis.Scale.Max = (double)myPane.XAxis.Scale.Max + 1;
+                                myPane.XAxis.Scale.Max = myPane.XAxis.Scale.Max + 1;
                                 zedGraphControl1.AxisChange();
                                 zedGraphControl1.Refresh();
                                 #endregion
