@@ -84,7 +84,7 @@ namespace OPC_DENEME
                             // appVersion. For example, 03:07 PM on 5 Mar 2024 with tst 7 gives
                             // "0503240307" + "7" + "42786" + appVersion. "hh" is the 12-hour
                             // clock, so AM and PM runs in the same minute share a prefix.
-                            txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion; ;
+                            txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion;
                             btnNewLogData.ForeColor = Color.MediumSpringGreen;
                             btnSaveExcel.ForeColor = Color.Aqua;
                             logCounter = 0;
@@ -190,7 +190,7 @@ namespace OPC_DENEME
                         {
                             Random random = new Random();
                             int tst = random.Next(1, 100);
-                            txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion; ;
+                            txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion;
                             btnNewLogData.ForeColor = Color.MediumSpringGreen;
                             btnSaveExcel.ForeColor = Color.Aqua;
                             logCounter = 0;
@@ -758,7 +758,7 @@ namespace OPC_DENEME
             {
                 Random random = new Random();
                 int tst = random.Next(1, 100);
-                txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion; ;
+                txtTestNo.Text = DateTime.Now.ToString("ddMMyyhhmm") + tst.ToString() + "42786" + appVersion;
                 btnNewLogData.ForeColor = Color.MediumSpringGreen;
                 btnSaveExcel.ForeColor = Color.Aqua;
                 logCounter = 0;

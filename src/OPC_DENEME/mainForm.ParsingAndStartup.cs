@@ -423,7 +423,7 @@ namespace OPC_DENEME
                 }
                 #endregion
             }
-            catch (Exception ex) { }
+            catch (Exception) { }
         }
 
         /// <summary>
@@ -468,7 +468,7 @@ namespace OPC_DENEME
                                 byte[] bytes = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
                                 EthernetDataParse(bytes, "");
                             }
-                            catch (Exception ex) { }
+                            catch (Exception) { }
                         }
                     }
 
@@ -483,7 +483,7 @@ namespace OPC_DENEME
                                     byte[] bytes = data.Select(s => Convert.ToByte(s, 16)).ToArray(); // alınan datayı byte dizisine çeviriyoruz
                                     EthernetDataParse(bytes, "");
                                 }
-                                catch (Exception ex) { }
+                                catch (Exception) { }
                             }
                         }
                         else // eğer length <30 ise zalvavex projesi ethernet
@@ -510,7 +510,7 @@ namespace OPC_DENEME
                                 }
                                 EthernetDataParse(bytes, type);
                             }
-                            catch (Exception ex) { }
+                            catch (Exception) { }
                         }
 
                     }
@@ -522,7 +522,7 @@ namespace OPC_DENEME
                 // A failed or closed stream fails every later read too, so the loop ends.
                 catch (System.IO.IOException) { break; }
                 catch (ObjectDisposedException) { break; }
-                catch (Exception e) { }
+                catch (Exception) { }
             }
             Invoke(new MethodInvoker(delegate ()
             {
@@ -697,7 +697,7 @@ namespace OPC_DENEME
                 }
                 cmbPorts.SelectedIndex = 0;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 cmbPorts.Items.Clear();
             }
