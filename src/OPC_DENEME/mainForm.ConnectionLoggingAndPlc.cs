@@ -658,7 +658,6 @@ namespace OPC_DENEME
             string line = string.Empty;
             // New rows go after the rows already in the grid.
             int rowCounter = dgTestScenario.RowCount;
-            int counter = 0;
             // The selected text is used as a file name under TestScenario, so the FileInfo entries
             // must display as bare names, as ToString does here.
             if (cmbListTestFiles.Text != string.Empty && cmbListTestFiles.Items.Count != 0)
@@ -684,8 +683,6 @@ namespace OPC_DENEME
                             dgTestScenario[3, rowCounter].Value = values[3];
                             rowCounter++;
                         }
-
-                        counter++;
                     }
                 }
 

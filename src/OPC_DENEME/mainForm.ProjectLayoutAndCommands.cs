@@ -75,7 +75,6 @@ namespace OPC_DENEME
                 groupBox1.Visible = true;
                 grpZalvavex.Visible = true;
                 grpZalvavex_2.Visible = true;
-                groupBox1.Visible = true;
                 groupBox2.Visible = true;
                 groupBox1.Size = new System.Drawing.Size(359, 252);
 
@@ -297,7 +296,6 @@ namespace OPC_DENEME
             // the clear are not kept in the model.
             SPDataModel.Roll = 0;
             SPDataModel.Pitch = 0;
-            SPDataModel.Latitude = 0;
             SPDataModel.RealNorth = 0;
             SPDataModel.Day = 0;
             SPDataModel.Heading = 0;
